@@ -1,0 +1,8 @@
+using Windows.UI.Xaml;
+
+namespace SampleProject
+{
+    sealed partial class App : Application
+    {
+    }
+}

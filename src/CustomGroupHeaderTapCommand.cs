@@ -1,0 +1,8 @@
+using Telerik.UI.Xaml.Controls.Grid.Commands;
+
+namespace SampleProject
+{
+    public class CustomGroupHeaderTapCommand : DataGridCommand
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Windows.UI.Xaml.Controls;
+
+namespace SampleProject
+{
+    public sealed partial class MainPage : Page
+    {
+    }
+}

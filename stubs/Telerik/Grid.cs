@@ -1,0 +1,323 @@
+// Small replacement for the Telerik.UI.Xaml.Controls.Grid data grid (with its Primitives and Commands
+// parts), which no registry here serves: the types and members that the app's XAML type information
+// names, as plain properties, collections created by their owner.
+using System.Collections.ObjectModel;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
+using Telerik.Core;
+using Telerik.Data.Core;
+using Telerik.UI.Xaml.Controls.Grid.Commands;
+using Telerik.UI.Xaml.Controls.Primitives;
+
+namespace Telerik.UI.Xaml.Controls.Grid
+{
+    public class RadDataGrid : RadControl
+    {
+        public RadDataGrid()
+        {
+            this.Commands = new CommandCollection<RadDataGrid>(this);
+            this.CommandService = new CommandService() { Owner = this };
+            this.HitTestService = new HitTestService() { Owner = this };
+        }
+
+        public object ItemsSource { get; set; }
+
+        public bool AutoGenerateColumns { get; set; }
+
+        public GroupDescriptorCollection GroupDescriptors { get; } = new GroupDescriptorCollection();
+
+        public CommandCollection<RadDataGrid> Commands { get; }
+
+        public DataGridColumnCollection Columns { get; } = new DataGridColumnCollection();
+
+        public Style GroupHeaderStyle { get; set; }
+
+        public object CurrentItem { get; }
+
+        public bool EnsureCurrentItemIntoView { get; set; }
+
+        public bool IsSynchronizedWithCurrentItem { get; set; }
+
+        public BatchLoadingMode IncrementalLoadingMode { get; set; }
+
+        public SortDescriptorCollection SortDescriptors { get; } = new SortDescriptorCollection();
+
+        public FilterDescriptorCollection FilterDescriptors { get; } = new FilterDescriptorCollection();
+
+        public AggregateDescriptorCollection AggregateDescriptors { get; } = new AggregateDescriptorCollection();
+
+        public DataGridUserEditMode UserEditMode { get; set; }
+
+        public Brush RowBackground { get; set; }
+
+        public ObjectSelector<Brush> RowBackgroundSelector { get; set; }
+
+        public Brush AlternateRowBackground { get; set; }
+
+        public int AlternationStep { get; set; }
+
+        public int AlternationStartIndex { get; set; }
+
+        public Brush GridLinesBrush { get; set; }
+
+        public GridLinesVisibility GridLinesVisibility { get; set; }
+
+        public double GridLinesThickness { get; set; }
+
+        public DataGridSelectionUnit SelectionUnit { get; set; }
+
+        public object SelectedItem { get; set; }
+
+        public DataGridSelectionMode SelectionMode { get; set; }
+
+        public ObservableCollection<object> SelectedItems { get; } = new ObservableCollection<object>();
+
+        public bool IsBusyIndicatorEnabled { get; set; }
+
+        public DataGridUserFilterMode UserFilterMode { get; set; }
+
+        public DataGridUserColumnReorderMode UserColumnReorderMode { get; set; }
+
+        public DataGridUserSortMode UserSortMode { get; set; }
+
+        public DataGridUserGroupMode UserGroupMode { get; set; }
+
+        public double IndentWidth { get; set; }
+
+        public DataGridGroupHeaderDisplayMode GroupHeaderDisplayMode { get; set; }
+
+        public DataTemplate GroupHeaderTemplate { get; set; }
+
+        public DataTemplateSelector GroupHeaderTemplateSelector { get; set; }
+
+        public StyleSelector GroupHeaderStyleSelector { get; set; }
+
+        public double RowHeight { get; set; }
+
+        public CommandService CommandService { get; }
+
+        public DataGridDragBehavior DragBehavior { get; set; }
+
+        public HitTestService HitTestService { get; }
+    }
+
+    public class DataDescriptorCollection<T> : ObservableCollection<T>
+    {
+        internal DataDescriptorCollection()
+        {
+        }
+    }
+
+    public class GroupDescriptorCollection : DataDescriptorCollection<GroupDescriptorBase>
+    {
+        internal GroupDescriptorCollection()
+        {
+        }
+    }
+
+    public class SortDescriptorCollection : DataDescriptorCollection<SortDescriptorBase>
+    {
+        internal SortDescriptorCollection()
+        {
+        }
+    }
+
+    public class FilterDescriptorCollection : DataDescriptorCollection<FilterDescriptorBase>
+    {
+        internal FilterDescriptorCollection()
+        {
+        }
+    }
+
+    public class AggregateDescriptorCollection : DataDescriptorCollection<AggregateDescriptorBase>
+    {
+        internal AggregateDescriptorCollection()
+        {
+        }
+    }
+
+    public abstract class DataDescriptor : ViewModelBase
+    {
+    }
+
+    public abstract class OrderedDescriptor : DataDescriptor
+    {
+        public SortOrder SortOrder { get; set; }
+    }
+
+    public abstract class GroupDescriptorBase : OrderedDescriptor
+    {
+        public object DisplayContent { get; set; }
+    }
+
+    public class PropertyGroupDescriptor : GroupDescriptorBase
+    {
+        public string PropertyName { get; set; }
+    }
+
+    public abstract class SortDescriptorBase : OrderedDescriptor
+    {
+    }
+
+    public abstract class FilterDescriptorBase : DataDescriptor
+    {
+    }
+
+    public abstract class AggregateDescriptorBase : DataDescriptor
+    {
+    }
+
+    public class DataGridColumnCollection : ObservableCollection<DataGridColumn>
+    {
+        internal DataGridColumnCollection()
+        {
+        }
+    }
+
+    public abstract class DataGridColumn : RadDependencyObject
+    {
+        public Style CellDecorationStyle { get; set; }
+
+        public StyleSelector CellDecorationStyleSelector { get; set; }
+
+        public string Name { get; set; }
+
+        public bool CanUserEdit { get; set; }
+
+        public bool CanUserFilter { get; set; }
+
+        public bool CanUserReorder { get; set; }
+
+        public bool CanUserGroup { get; set; }
+
+        public bool CanUserSort { get; set; }
+
+        public Style HeaderStyle { get; set; }
+
+        public DataGridColumnSizeMode SizeMode { get; set; }
+
+        public double Width { get; set; }
+
+        public double ActualWidth { get; }
+
+        public bool IsAutoGenerated { get; }
+
+        public object Header { get; set; }
+
+        public SortDirection SortDirection { get; set; }
+    }
+
+    public abstract class DataGridTypedColumn : DataGridColumn
+    {
+        public string PropertyName { get; set; }
+
+        public Style CellContentStyle { get; set; }
+
+        public StyleSelector CellContentStyleSelector { get; set; }
+    }
+
+    public class DataGridTextColumn : DataGridTypedColumn
+    {
+        public string CellContentFormat { get; set; }
+    }
+
+    public class DataGridDragBehavior
+    {
+    }
+
+    public class HitTestService : ServiceBase<RadDataGrid>
+    {
+        internal HitTestService()
+        {
+        }
+    }
+
+    public enum SortDirection
+    {
+    }
+
+    public enum DataGridColumnSizeMode
+    {
+    }
+
+    public enum DataGridUserEditMode
+    {
+    }
+
+    public enum DataGridSelectionUnit
+    {
+    }
+
+    public enum DataGridSelectionMode
+    {
+    }
+
+    public enum DataGridUserFilterMode
+    {
+    }
+
+    public enum DataGridUserColumnReorderMode
+    {
+    }
+
+    public enum DataGridUserSortMode
+    {
+    }
+
+    public enum DataGridUserGroupMode
+    {
+    }
+
+    public enum DataGridGroupHeaderDisplayMode
+    {
+    }
+}
+
+namespace Telerik.UI.Xaml.Controls.Grid.Primitives
+{
+    public class DataGridColumnHeader : RadControl
+    {
+        public Visibility FilterGlyphVisibility { get; set; }
+
+        public object Content { get; set; }
+
+        public SortDirection SortDirection { get; set; }
+    }
+
+    public class DataGridServicePanel : RadControl
+    {
+    }
+
+    public abstract class DataGridHeader : RadControl
+    {
+        public DataTemplate ContentTemplate { get; set; }
+    }
+
+    public class DataGridGroupHeader : DataGridHeader
+    {
+        public bool IsExpanded { get; }
+
+        public double IndentWidth { get; set; }
+    }
+}
+
+namespace Telerik.UI.Xaml.Controls.Grid.Commands
+{
+    public class CommandService : CommandServiceBase<RadDataGrid>
+    {
+        internal CommandService()
+        {
+        }
+    }
+
+    public abstract class DataGridCommand : ControlCommandBase<RadDataGrid>
+    {
+        public CommandId Id { get; set; }
+    }
+
+    public enum CommandId
+    {
+        GroupHeaderTap,
+    }
+}
