@@ -4,5 +4,9 @@ namespace SampleProject
 {
     public sealed partial class MainPage : Page
     {
+        public MainPage()
+        {
+            this.InitializeComponent();
+        }
     }
 }

@@ -1,7 +1,13 @@
 // Small replacement for the Telerik.UI.Xaml.Controls.Grid data grid (with its Primitives and Commands
 // parts), which no registry here serves: the types and members that the app's XAML type information
-// names, as plain properties, collections created by their owner.
+// names, as plain properties, collections created by their owner. The grid groups its rows for real
+// and shows them on the host stand-in's window as text.
+using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
@@ -14,6 +20,8 @@ namespace Telerik.UI.Xaml.Controls.Grid
 {
     public class RadDataGrid : RadControl
     {
+        private readonly Dictionary<object, GroupHeaderContext> groupHeaders = new Dictionary<object, GroupHeaderContext>();
+
         public RadDataGrid()
         {
             this.Commands = new CommandCollection<RadDataGrid>(this);
@@ -100,6 +108,65 @@ namespace Telerik.UI.Xaml.Controls.Grid
         public DataGridDragBehavior DragBehavior { get; set; }
 
         public HitTestService HitTestService { get; }
+
+        // One line a group header (its key and whether it is expanded), then, under an expanded one,
+        // one line a row with the text of each column's cell in column order.
+        internal override void Render(TextWriter output)
+        {
+            IEnumerable<object> items = this.ItemsSource == null ? Enumerable.Empty<object>() : ((IEnumerable)this.ItemsSource).Cast<object>();
+            PropertyGroupDescriptor descriptor = this.GroupDescriptors.OfType<PropertyGroupDescriptor>().FirstOrDefault();
+            if (descriptor == null)
+            {
+                this.RenderRows(output, items);
+                return;
+            }
+            IEnumerable<IGrouping<object, object>> groups = items.GroupBy(item => ValueOf(item, descriptor.PropertyName));
+            groups = descriptor.SortOrder == SortOrder.Ascending
+                ? groups.OrderBy(group => group.Key, Comparer<object>.Default)
+                : groups.OrderByDescending(group => group.Key, Comparer<object>.Default);
+            foreach (IGrouping<object, object> group in groups)
+            {
+                GroupHeaderContext header = this.HeaderOf(group.Key);
+                output.WriteLine("{0} ({1})", group.Key, header.IsExpanded ? "expanded" : "collapsed");
+                if (header.IsExpanded)
+                {
+                    this.RenderRows(output, group);
+                }
+            }
+        }
+
+        private void RenderRows(TextWriter output, IEnumerable<object> items)
+        {
+            foreach (object item in items)
+            {
+                output.WriteLine("    " + string.Join(" | ", this.Columns.OfType<DataGridTypedColumn>().Select(column => ValueOf(item, column.PropertyName))));
+            }
+        }
+
+        private GroupHeaderContext HeaderOf(object key)
+        {
+            GroupHeaderContext header;
+            if (!this.groupHeaders.TryGetValue(key, out header))
+            {
+                header = new GroupHeaderContext() { IsExpanded = true };
+                this.groupHeaders.Add(key, header);
+            }
+            return header;
+        }
+
+        private static object ValueOf(object item, string propertyName)
+        {
+            return item.GetType().GetProperty(propertyName).GetValue(item);
+        }
+    }
+
+    public class GroupHeaderContext
+    {
+        internal GroupHeaderContext()
+        {
+        }
+
+        public bool IsExpanded { get; set; }
     }
 
     public class DataDescriptorCollection<T> : ObservableCollection<T>

@@ -1,7 +1,10 @@
 // Stand-in for the UWP framework (Windows.UI.Xaml), the host, which doesn't run here: only the types
 // and members that the app's files name. Not the framework itself.
 using System;
+using System.IO;
 using Windows.ApplicationModel.Activation;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Markup;
 
 namespace Windows.UI.Xaml
 {
@@ -11,6 +14,19 @@ namespace Windows.UI.Xaml
 
     public class UIElement : DependencyObject
     {
+        // The renderer's stand-in: an element shows its child, if it has one, as lines of text.
+        internal virtual UIElement Child
+        {
+            get { return null; }
+        }
+
+        internal virtual void Render(TextWriter output)
+        {
+            if (this.Child != null)
+            {
+                this.Child.Render(output);
+            }
+        }
     }
 
     public class FrameworkElement : UIElement
@@ -53,8 +69,34 @@ namespace Windows.UI.Xaml
 
         public static void Start(ApplicationInitializationCallback callback)
         {
+            Window.Current = new Window();
             callback(new ApplicationInitializationCallbackParams());
             Application.Current.OnLaunched(new LaunchActivatedEventArgs());
+        }
+
+        // Reads the ms-appx file beside the app's assembly and builds the component from it.
+        public static void LoadComponent(object component, Uri resourceLocator, ComponentResourceLocation componentResourceLocation)
+        {
+            string folder = Path.GetDirectoryName(Application.Current.GetType().Assembly.Location);
+            XamlLoader loader = new XamlLoader((IXamlMetadataProvider)Application.Current);
+            loader.Load(component, Path.Combine(folder, resourceLocator.AbsolutePath.TrimStart('/')));
+        }
+    }
+
+    public sealed class Window
+    {
+        public static Window Current { get; internal set; }
+
+        public UIElement Content { get; set; }
+
+        // Shows the window: writes what it shows to standard output, then a blank line.
+        public void Activate()
+        {
+            if (this.Content != null)
+            {
+                this.Content.Render(Console.Out);
+            }
+            Console.Out.WriteLine();
         }
     }
 
