@@ -60,6 +60,9 @@ namespace Telerik.UI.Xaml.Controls.Primitives
 
     public abstract class ControlCommandBase<T> : AttachableObject<T>
     {
+        public abstract bool CanExecute(object parameter);
+
+        public abstract void Execute(object parameter);
     }
 
     public abstract class ServiceBase<T> : AttachableObject<T>

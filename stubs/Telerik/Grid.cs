@@ -1,7 +1,8 @@
 // Small replacement for the Telerik.UI.Xaml.Controls.Grid data grid (with its Primitives and Commands
 // parts), which no registry here serves: the types and members that the app's XAML type information
 // names, as plain properties, collections created by their owner. The grid groups its rows for real
-// and shows them on the host stand-in's window as text.
+// and shows them on the host stand-in's window as text; a tap on a group header goes through its
+// CommandService.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -131,6 +132,19 @@ namespace Telerik.UI.Xaml.Controls.Grid
                 if (header.IsExpanded)
                 {
                     this.RenderRows(output, group);
+                }
+            }
+        }
+
+        // A tap on a group header, named by its key, goes through the GroupHeaderTap command.
+        internal override void Tap(string text)
+        {
+            foreach (KeyValuePair<object, GroupHeaderContext> header in this.groupHeaders)
+            {
+                if (Convert.ToString(header.Key) == text)
+                {
+                    this.CommandService.ExecuteCommand(CommandId.GroupHeaderTap, header.Value);
+                    return;
                 }
             }
         }
@@ -375,6 +389,31 @@ namespace Telerik.UI.Xaml.Controls.Grid.Commands
     {
         internal CommandService()
         {
+        }
+
+        // Runs the grid's own command with that Id, if its CanExecute allows, or the default one where
+        // the grid's Commands hold none.
+        public void ExecuteCommand(CommandId id, object parameter)
+        {
+            DataGridCommand command = this.Owner.Commands.OfType<DataGridCommand>().FirstOrDefault(candidate => candidate.Id == id);
+            if (command == null)
+            {
+                this.ExecuteDefaultCommand(id, parameter);
+            }
+            else if (command.CanExecute(parameter))
+            {
+                command.Execute(parameter);
+            }
+        }
+
+        // The default GroupHeaderTap toggles the group: a collapsed group shows no rows.
+        public void ExecuteDefaultCommand(CommandId id, object parameter)
+        {
+            if (id == CommandId.GroupHeaderTap)
+            {
+                GroupHeaderContext context = (GroupHeaderContext)parameter;
+                context.IsExpanded = !context.IsExpanded;
+            }
         }
     }
 

@@ -14,7 +14,8 @@ namespace Windows.UI.Xaml
 
     public class UIElement : DependencyObject
     {
-        // The renderer's stand-in: an element shows its child, if it has one, as lines of text.
+        // The renderer's stand-in: an element shows its child, if it has one, as lines of text, and
+        // hands it a tap on the element that shows a text.
         internal virtual UIElement Child
         {
             get { return null; }
@@ -25,6 +26,14 @@ namespace Windows.UI.Xaml
             if (this.Child != null)
             {
                 this.Child.Render(output);
+            }
+        }
+
+        internal virtual void Tap(string text)
+        {
+            if (this.Child != null)
+            {
+                this.Child.Tap(text);
             }
         }
     }
@@ -72,6 +81,14 @@ namespace Windows.UI.Xaml
             Window.Current = new Window();
             callback(new ApplicationInitializationCallbackParams());
             Application.Current.OnLaunched(new LaunchActivatedEventArgs());
+            // Input: a line of standard input is a tap on the element that shows that text; the window
+            // is shown again after each, and the end of input ends the app.
+            string line;
+            while ((line = Console.In.ReadLine()) != null)
+            {
+                Window.Current.Tap(line);
+                Window.Current.Activate();
+            }
         }
 
         // Reads the ms-appx file beside the app's assembly and builds the component from it.
@@ -97,6 +114,14 @@ namespace Windows.UI.Xaml
                 this.Content.Render(Console.Out);
             }
             Console.Out.WriteLine();
+        }
+
+        internal void Tap(string text)
+        {
+            if (this.Content != null)
+            {
+                this.Content.Tap(text);
+            }
         }
     }
 

@@ -45,5 +45,25 @@ namespace SampleProject.Tests
                 "Vegetable (expanded)\n    Carrot | 5\n    Potato | 4\n\n",
                 output);
         }
+
+        [Fact]
+        public void TappingAGroupHeaderTwiceCollapsesThenExpandsIt()
+        {
+            string[] shown = Start("Fruit\nFruit\nNo such group\n").Split("\n\n");
+
+            Assert.Equal(
+                "Fruit (collapsed)\nGrain (expanded)\n    Rice | 2\n" +
+                "Vegetable (expanded)\n    Carrot | 5\n    Potato | 4",
+                shown[1]);
+            Assert.Equal(shown[0], shown[2]);
+            Assert.Equal(shown[2], shown[3]);
+            Assert.Equal(5, shown.Length);
+        }
+
+        [Fact]
+        public void CustomGroupHeaderTapCommandRefusesWhatIsNoGroupHeader()
+        {
+            Assert.False(new CustomGroupHeaderTapCommand().CanExecute(new Data()));
+        }
     }
 }
