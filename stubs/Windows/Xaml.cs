@@ -136,7 +136,7 @@ namespace Windows.ApplicationModel.Activation
 {
     public sealed class LaunchActivatedEventArgs
     {
-        public string Arguments { get; internal set; }
+        public string Arguments { get; }
     }
 }
 
