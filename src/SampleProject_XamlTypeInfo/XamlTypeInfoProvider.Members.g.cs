@@ -1,13 +1,5 @@
 namespace SampleProject.SampleProject_XamlTypeInfo
 {
-    using System;
-    using System.CodeDom.Compiler;
-    using Windows.UI.Text;
-    using Windows.UI.Xaml;
-    using Windows.UI.Xaml.Media;
-    using Windows.UI.Xaml.Controls;
-    using Windows.UI.Xaml.Controls.Primitives;
-
     internal partial class XamlTypeInfoProvider
     {
         private Windows.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
