@@ -8,7 +8,7 @@ namespace SampleProject
         public string AD_Ans { get; set; }
     }
 
-    public class QuestionDetails : Telerik.Core.ViewModelBase
+    public class QuestionDetails : ViewModelBase
     {
         private DropDownDetails selectedAnswer;
         /// <summary>
@@ -41,15 +41,13 @@ namespace SampleProject
 
         public static void PopulateAnswers()
         {
-            DropDownDetails dropDown;
-            
             // Clearing first keeps repeated calls from stacking duplicates; the list always ends
             // with ten entries, "Answer 0" to "Answer 9".
             QuestionDetails.Answers.Clear();
 
             for (int i = 0; i < 10; i++)
             {
-                dropDown = new DropDownDetails();
+                DropDownDetails dropDown = new DropDownDetails();
                 dropDown.AD_Ans = string.Format("Answer {0}", i);
 
                 QuestionDetails.Answers.Add(dropDown);
